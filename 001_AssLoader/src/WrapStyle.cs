@@ -1,10 +1,5 @@
 namespace AssLoader
 {
-    internal delegate void SetValueDelegate(object obj, object value);
-}
-
-namespace AssLoader
-{
     /// <summary>
     /// Members take implicit values 0 to 3, so reordering changes them.
     /// </summary>

@@ -1,0 +1,4 @@
+namespace AssLoader
+{
+    internal delegate void SetValueDelegate(object obj, object value);
+}
