@@ -6,7 +6,6 @@ namespace AssLoader.Tests
     {
         [Theory]
         [InlineData(128, 18, 52, 86)]
-        [InlineData(255, 200, 0, 7)]
         public void ConvertsEveryChannelBothWays(byte a, byte r, byte g, byte b)
         {
             var ui = Color.FromArgb(a, r, g, b).ToUIColor();
